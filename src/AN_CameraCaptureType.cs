@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Implicit values: Thumbnail is 0 and FullSizePhoto is 1.
+/// </summary>
+public enum AN_CameraCaptureType {
+	Thumbnail, FullSizePhoto
+}

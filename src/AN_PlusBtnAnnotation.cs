@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Explicit values 0 to 2. Keep the numbers if members are reordered.
+/// </summary>
+public enum AN_PlusBtnAnnotation {
+	ANNOTATION_NONE = 0,
+	ANNOTATION_BUBBLE = 1,
+	ANNOTATION_INLINE = 2
+}

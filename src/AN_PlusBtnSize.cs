@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Explicit values 0 to 3. SIZE_STANDARD is 3, not the default.
+/// </summary>
+public enum AN_PlusBtnSize {
+	SIZE_SMALL= 0,
+	SIZE_MEDIUM = 1,
+	SIZE_TALL = 2,
+	SIZE_STANDARD = 3
+}

@@ -1,0 +1,41 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Copies the four saved names into their labels every frame.
+/// </summary>
+public class usuarios1 : MonoBehaviour 
+{
+	public string nome1;
+	public string nome2;
+	public string nome3;
+	public string nome4;
+
+	public Text user1tx;
+	public Text user2tx;
+
+	public Text user3tx;
+	public Text user4tx;
+	// Use this for initialization
+	void Start () 
+	{
+	
+	}
+	
+	void Update () 
+	{
+		// These keys are "nome", not the "name1" and "name2" keys read by the match and results
+		// screens.
+		nome1 = PlayerPrefs.GetString("nome1");
+		nome2 = PlayerPrefs.GetString("nome2");
+
+		nome3 = PlayerPrefs.GetString("nome3");
+		nome4 = PlayerPrefs.GetString("nome4");
+
+		user1tx.text = nome1.ToString();
+		user2tx.text = nome2.ToString();
+
+		user3tx.text = nome3.ToString();
+		user4tx.text = nome4.ToString();
+	}
+}
