@@ -82,7 +82,7 @@ public class ger_user : MonoBehaviour {
 		user4.text = "Player 4 - "+nome4.ToString();
 
 		escolha = nomes [valor1];
-		nome1 = PlayerPrefs.GetString("nome1");
+		nome1 = PlayerPrefs.GetString("name1");
 		user1.text = "Player 1 - "+nome1.ToString();
 
 		nome2 = PlayerPrefs.GetString("nome2");

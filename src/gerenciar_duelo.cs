@@ -43,13 +43,13 @@ public class gerenciar_duelo : MonoBehaviour {
 
 		if (vitoria == 1) {
 			vencedor1tx.text = name_jogador1; 
-			timevencedor.sprite = avatar[var_time1];
+			timevencedor.sprite = flags[var_time1];
 			vencedor.sprite = avatar[var_jogador1];
 		} // fim da vitoria 1
 
 		if (vitoria == 2) {
 			vencedor1tx.text = name_jogador2;
-			timevencedor.sprite = avatar[var_time2];
+			timevencedor.sprite = flags[var_time2];
 			vencedor.sprite = avatar[var_jogador2];
 		} // fim da vitoria 2
 
@@ -74,8 +74,7 @@ public class gerenciar_duelo : MonoBehaviour {
 		name_jogador1 = PlayerPrefs.GetString("name_jogador1");
 		name_jogador2 = PlayerPrefs.GetString("name_jogador2");
 		
-		// var_time values index flags here but avatar for the winner, so both arrays must cover
-		// them.
+		// var_time values index flags, here and for the winner.
 		time1.sprite = flags[var_time1];
 		time2.sprite = flags[var_time2];
 		

@@ -129,6 +129,12 @@ public class gerente1 : MonoBehaviour
 	  	{
 	  		PlayerPrefs.SetInt("resultado",2);
 	  	}
+	  	// pode2 latches the end of the match, so sair starts once.
+	  	if (pode2 == 0 && PlayerPrefs.GetInt("resultado") != 0)
+	  	{
+	  		pode2 = 1;
+	  		StartCoroutine(sair());
+	  	}
 
 	  	idioma = PlayerPrefs.GetInt("idioma");
 	  		// "idioma" indexes both venceu and perdeu, so each array needs one sprite per language

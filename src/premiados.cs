@@ -93,6 +93,7 @@ public class premiados : MonoBehaviour
 			{
 				trofeu = trofeu + 1;
 				PlayerPrefs.SetInt("trofeu" + torneio.ToString() , trofeu );
+				PlayerPrefs.SetInt("trofeu", PlayerPrefs.GetInt("trofeu") + 1 );
 				PlayerPrefs.SetInt("vitorias" + torneio.ToString() , 0 );
 				premiomaximo.SetActive(true);
 			}

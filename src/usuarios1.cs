@@ -24,9 +24,9 @@ public class usuarios1 : MonoBehaviour
 	
 	void Update () 
 	{
-		// These keys are "nome", not the "name1" and "name2" keys read by the match and results
-		// screens.
-		nome1 = PlayerPrefs.GetString("nome1");
+		// Player 1 is the player, saved by the menu as "name1"; the lobby keeps the other three
+		// under "nome".
+		nome1 = PlayerPrefs.GetString("name1");
 		nome2 = PlayerPrefs.GetString("nome2");
 
 		nome3 = PlayerPrefs.GetString("nome3");

@@ -629,7 +629,7 @@ namespace PoolKit{
 			// A key that has never been saved reads as 0 or an empty string, so a fresh install
 			// shows avatar 0 and 0 coins.
 			idioma = PlayerPrefs.GetInt ("idioma");
-			nivel = PlayerPrefs.GetInt ("nivel");
+			nivel = PlayerPrefs.GetInt ("nivel1");
 			gametipo = PlayerPrefs.GetInt ("jogochoose");
 			// Note the cross mapping: vitorias shows key "trofeu" and medalhas shows key
 			// "vitorias".
