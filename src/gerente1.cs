@@ -60,8 +60,8 @@ public class gerente1 : MonoBehaviour
 	// Use this for initialization
 	void Start () 
 	{
-		// -1 is SleepTimeout.NeverSleep, so the screen stays on during the match.
-		Screen.sleepTimeout = -1;
+		// The screen stays on during the match.
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		// "torneio" indexes mesas directly, so it must be below mesas.Length or this throws.
 		torneio = PlayerPrefs.GetInt("torneio");
 		mesas[torneio].SetActive(true); 
