@@ -45,7 +45,7 @@ public class ger_user : MonoBehaviour {
 		// escolha holds whichever name Update picked on the last frame.
 		PlayerPrefs.SetString ("nome2",escolha);
 		clik.GetComponent<AudioSource>().Play();
-		user2.text = "Player 2"+nome2.ToString();
+		user2.text = "Player 2"+nome2;
 		StartCoroutine (pega3());
 		valor1 = Random.Range (0, 100);
 		// valorpode counts the stage reached, from 1 at start to 5 when the button shows.
@@ -55,7 +55,7 @@ public class ger_user : MonoBehaviour {
 		yield return new WaitForSeconds (1f);
 		PlayerPrefs.SetString ("nome3",escolha);
 		clik.GetComponent<AudioSource>().Play();
-		user3.text = "Player 3"+nome3.ToString();
+		user3.text = "Player 3"+nome3;
 		StartCoroutine (pega4());
 		valor1 = Random.Range (0, 100);
 		valorpode = 3;
@@ -64,7 +64,7 @@ public class ger_user : MonoBehaviour {
 		yield return new WaitForSeconds (1f);
 		PlayerPrefs.SetString ("nome4",escolha);
 		clik.GetComponent<AudioSource>().Play();
-		user4.text = "Player 4"+nome4.ToString();
+		user4.text = "Player 4"+nome4;
 		StartCoroutine (pega5());
 		valorpode = 4;
 	}
@@ -77,13 +77,13 @@ public class ger_user : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		user2.text = "Player 2 - "+nome2.ToString();
-		user3.text = "Player 3 - "+nome3.ToString();
-		user4.text = "Player 4 - "+nome4.ToString();
+		user2.text = "Player 2 - "+nome2;
+		user3.text = "Player 3 - "+nome3;
+		user4.text = "Player 4 - "+nome4;
 
 		escolha = nomes [valor1];
 		nome1 = PlayerPrefs.GetString("name1");
-		user1.text = "Player 1 - "+nome1.ToString();
+		user1.text = "Player 1 - "+nome1;
 
 		nome2 = PlayerPrefs.GetString("nome2");
 		nome3 = PlayerPrefs.GetString("nome3");

@@ -159,8 +159,8 @@ public class gerente1 : MonoBehaviour
 		user1aa = PlayerPrefs.GetString("name1");
 		user2aa = PlayerPrefs.GetString("name2");
 
-		user1.text = user1aa.ToString();
-		user2.text = user2aa.ToString();
+		user1.text = user1aa;
+		user2.text = user2aa;
 
 		nivel11 = PlayerPrefs.GetInt("nivel1");
 		nivel22 = PlayerPrefs.GetInt("nivel2");

@@ -32,10 +32,10 @@ public class usuarios1 : MonoBehaviour
 		nome3 = PlayerPrefs.GetString("nome3");
 		nome4 = PlayerPrefs.GetString("nome4");
 
-		user1tx.text = nome1.ToString();
-		user2tx.text = nome2.ToString();
+		user1tx.text = nome1;
+		user2tx.text = nome2;
 
-		user3tx.text = nome3.ToString();
-		user4tx.text = nome4.ToString();
+		user3tx.text = nome3;
+		user4tx.text = nome4;
 	}
 }
