@@ -31,7 +31,7 @@ public class load1 : MonoBehaviour
 
 		if (timer < 5) 
 		{
-			timer += 1f * Time.deltaTime;
+			timer += Time.deltaTime;
 			// The clamp keeps alpha at 1 once the timer passes 5, for example with a deltaTime of
 			// 0.1 at timer 4.95.
 			if (timer > 5f) 

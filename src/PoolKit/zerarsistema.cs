@@ -572,7 +572,7 @@ namespace PoolKit{
 
 
 		public int moeda11;
-		public UnityEngine.UI.Text moedas;
+		public Text moedas;
 		void Update () {
 
 
