@@ -51,7 +51,7 @@ public static class Cenas
 			taco.preco = 100 * i;
 		}
 		Montar<tradutor2>("idioma");
-		tardutorsimple titulo = Montar<tardutorsimple>("titulo");
+		tradutorsimple titulo = Montar<tradutorsimple>("titulo");
 		titulo.palavra.text = titulo.palavra_usa = "Tournaments";
 		titulo.palavra_brasil = "Torneios";
 	}

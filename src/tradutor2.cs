@@ -17,7 +17,7 @@ public class tradutor2 : MonoBehaviour
 		{
 			palavra_brasil.gameObject.SetActive(true);
 		}
-		// Here language 0 is the US entry, unlike tardutorsimple, where 2 is.
+		// Here language 0 is the US entry, unlike tradutorsimple, where 2 is.
 		if (idioma == 0) 
 		{
 			palavra_usa.gameObject.SetActive(true);

@@ -114,7 +114,7 @@ public class JobTests : Teste
 		Assert.True(palavras.palavra_brasil.activeSelf);
 		Assert.False(palavras.palavra_usa.activeSelf);
 		Abrir("Menu");
-		Assert.Equal("Torneios", Achar<tardutorsimple>().palavra.text);
+		Assert.Equal("Torneios", Achar<tradutorsimple>().palavra.text);
 	}
 
 	[Fact]

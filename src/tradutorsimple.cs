@@ -3,7 +3,7 @@ using UnityEngine.UI;
 /// <summary>
 /// Sets a Text once at scene start from the five language strings.
 /// </summary>
-public class tardutorsimple : MonoBehaviour 
+public class tradutorsimple : MonoBehaviour 
 {
 	public string palavra_brasil;
 	public string palavra_usa;
