@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The rules and branches the jobs rest on.
+/// The rules and branches the game rests on.
 /// </summary>
 public class RuleTests : Teste
 {

@@ -4,12 +4,12 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// One short test for each job of the game, run through its scenes frame by frame.
+/// One short test for each thing the game does, run through its scenes frame by frame.
 /// </summary>
-public class JobTests : Teste
+public class SceneTests : Teste
 {
 	[Fact]
-	public void Job01_SplashSeedsNewInstallAndOpensMenuAfter3s ()
+	public void SplashSeedsNewInstallAndOpensMenuAfter3s ()
 	{
 		Abrir("Loading");
 		Motor.Passar(2.9f);
@@ -23,7 +23,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job02_LogoFadesInOver5sAndHubBalancesAreSeededOnce ()
+	public void LogoFadesInOver5sAndHubBalancesAreSeededOnce ()
 	{
 		load1 logo = Cenas.Montar<load1>("load1");
 		Motor.Passar(2.5f);
@@ -37,7 +37,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job03_HubShowsOnePanelLoadsGamesAndQuits ()
+	public void HubShowsOnePanelLoadsGamesAndQuits ()
 	{
 		Set("#13$7", 620);
 		Abrir("Menu");
@@ -59,7 +59,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job04_ProfileKeepsAvatarAndName ()
+	public void ProfileKeepsAvatarAndName ()
 	{
 		Abrir("Menu");
 		zerarsistema menu = Achar<zerarsistema>();
@@ -78,7 +78,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job05_MenuShowsOnePanelAndOneOffer ()
+	public void MenuShowsOnePanelAndOneOffer ()
 	{
 		Abrir("Menu");
 		zerarsistema menu = Achar<zerarsistema>();
@@ -97,7 +97,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job06_LanguageChangesTexts ()
+	public void LanguageChangesTexts ()
 	{
 		Abrir("Menu");
 		zerarsistema menu = Achar<zerarsistema>();
@@ -118,7 +118,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job07_PaidEntryTakesFeeOnceAndOpensSearch ()
+	public void PaidEntryTakesFeeOnceAndOpensSearch ()
 	{
 		Set("coin", 1000);
 		Abrir("Menu");
@@ -141,7 +141,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job08_OfflineSearchSavesOpponentAt7sAndOpensMatchAt13s ()
+	public void OfflineSearchSavesOpponentAt7sAndOpensMatchAt13s ()
 	{
 		Abrir("procurar");
 		gerenciarjogadores busca = Achar<gerenciarjogadores>();
@@ -164,7 +164,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job09_LobbyDrawsPlayersOneASecond ()
+	public void LobbyDrawsPlayersOneASecond ()
 	{
 		PlayerPrefs.SetString("name1", "Ana7");
 		Abrir("procurar");
@@ -186,7 +186,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job10_MatchShowsTheTournamentAndOpensResults4sAfterAWin ()
+	public void MatchShowsTheTournamentAndOpensResults4sAfterAWin ()
 	{
 		Set("torneio", 3);
 		PlayerPrefs.SetString("name2", "Bot5");
@@ -215,7 +215,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job11_WinPaysPrizeXpAndTournamentWin ()
+	public void WinPaysPrizeXpAndTournamentWin ()
 	{
 		Set("resultado", 1);
 		Set("torneio", 2);
@@ -242,7 +242,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job12_ScoreOver100PaysTheBonus ()
+	public void ScoreOver100PaysTheBonus ()
 	{
 		Set("#13$7", 500);
 		resultado1 placar = Cenas.Montar<resultado1>("placar");
@@ -254,7 +254,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job13_DuelShowsTheWinnersNameAvatarAndFlag ()
+	public void DuelShowsTheWinnersNameAvatarAndFlag ()
 	{
 		gerenciar_duelo duelo = Cenas.Montar<gerenciar_duelo>("duelo");
 		PlayerPrefs.SetString("name_jogador2", "Bia");
@@ -275,7 +275,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job14_BoughtCueCanBeChosenAndShowsInTheMatch ()
+	public void BoughtCueCanBeChosenAndShowsInTheMatch ()
 	{
 		Set("coin", 1000);
 		Abrir("Menu");
@@ -297,7 +297,7 @@ public class JobTests : Teste
 	}
 
 	[Fact]
-	public void Job15_EffectsDrawEachFrameThroughTheirMaterial ()
+	public void EffectsDrawEachFrameThroughTheirMaterial ()
 	{
 		Abrir("8Ball");
 		Camera camera = Achar<Camera>();
